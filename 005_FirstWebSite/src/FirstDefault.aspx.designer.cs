@@ -1,0 +1,9 @@
+namespace FirstWebSite
+{
+    public partial class FirstDefault
+    {
+        protected global::System.Web.UI.WebControls.HyperLink HyperLink1;
+
+        protected global::System.Web.UI.WebControls.HyperLink HyperLink4;
+    }
+}

@@ -1,0 +1,7 @@
+namespace FirstWebSite
+{
+    public partial class UrlGateWay
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

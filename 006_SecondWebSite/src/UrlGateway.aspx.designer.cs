@@ -1,0 +1,7 @@
+namespace SecondWebSite
+{
+    public partial class UrlGateWay
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
