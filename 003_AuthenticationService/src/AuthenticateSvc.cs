@@ -6,6 +6,7 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.Web;
 using System.Timers;
+using SingleSignOn.Entities;
 
 namespace AuthenticationService
 {
@@ -32,7 +33,7 @@ namespace AuthenticationService
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, MaxItemsInObjectGraph = int.MaxValue)]
-    public class AuthenticateSvc : IAuthenticateSvc
+    public class AuthenticateSvc : IAuthenticateSvc, IAuthenticationService
     {
         private SecurityTokenCollection _securityTokenCollection = new SecurityTokenCollection();
         private OnlineUserCollection _onlineUserCollection = new OnlineUserCollection();
@@ -45,6 +46,82 @@ namespace AuthenticationService
         {
             _serviceTimer.Elapsed += new ElapsedEventHandler(_serviceTimer_Elapsed);
             _serviceTimer.Start();
+        }
+
+        public LoginResponse Login(LoginRequest loginRequest)
+        {
+            LoginResponse response = new LoginResponse();
+            string loginId = ValidateUser(loginRequest.User.LoginId, loginRequest.User.Password);
+            if (loginId.Length == 0)
+            {
+                response.Fault = new SingleSignOnFault { Message = "The login was refused." };
+            }
+            else
+            {
+                response.User = new User { LoginId = loginId };
+            }
+            return response;
+        }
+
+        public TokenResponse GetToken(TokenRequest tokenRequest)
+        {
+            TokenResponse response = new TokenResponse();
+            string token = GetToken(tokenRequest.User.LoginId);
+            if (token.Length == 0)
+            {
+                response.Fault = new SingleSignOnFault { Message = "The user is not online." };
+            }
+            else
+            {
+                response.Token = new Token { Id = token };
+            }
+            return response;
+        }
+
+        public TokenResponse ValidateToken(TokenRequest tokenRequest)
+        {
+            TokenResponse response = new TokenResponse();
+            string loginId = ValidateToken(tokenRequest.Token.Id);
+            if (loginId.Length == 0)
+            {
+                response.Fault = new SingleSignOnFault { Message = "The token is unknown, spent or expired." };
+            }
+            else
+            {
+                response.User = new User { LoginId = loginId };
+            }
+            return response;
+        }
+
+        SingleSignOn.Entities.OnlineUserCollection IAuthenticationService.GetOnlineUsers()
+        {
+            SingleSignOn.Entities.OnlineUserCollection users = new SingleSignOn.Entities.OnlineUserCollection();
+            lock (_synchronizeObjectCall)
+            {
+                foreach (OnlineUser user in _onlineUserCollection)
+                {
+                    users.Add(new SingleSignOn.Entities.OnlineUser { LoginId = user.LoginId, LoginTime = user.LoginTime });
+                }
+            }
+            return users;
+        }
+
+        SingleSignOn.Entities.SecurityTokenCollection IAuthenticationService.GetSecurityTokenCollection()
+        {
+            SingleSignOn.Entities.SecurityTokenCollection tokens = new SingleSignOn.Entities.SecurityTokenCollection();
+            lock (_synchronizeObjectCall)
+            {
+                foreach (SecurityToken token in _securityTokenCollection)
+                {
+                    tokens.Add(new SingleSignOn.Entities.SecurityToken
+                    {
+                        Id = token.Token,
+                        User = new User { LoginId = token.LoginId },
+                        CreateTime = token.CreateTime
+                    });
+                }
+            }
+            return tokens;
         }
 
         public string ValidateUser(string userName, string password)
