@@ -11,16 +11,30 @@ namespace Security.Tests
     {
         private const string ServiceUrl = "http://127.0.0.1:8080/AuthenticationService/";
 
-        private readonly IAuthenticationService service = Open<IAuthenticationService>("AuthenticateSvc.svc");
+        private readonly IAuthenticationService service = OpenService();
 
         private static T Open<T>(string file)
         {
             return new ChannelFactory<T>(new BasicHttpBinding(), ServiceUrl + file).CreateChannel();
         }
 
-        private static string NewLoginId()
+        internal static IAuthenticationService OpenService()
+        {
+            return Open<IAuthenticationService>("AuthenticateSvc.svc");
+        }
+
+        internal static string NewLoginId()
         {
             return "r" + Guid.NewGuid().ToString("N");
+        }
+
+        /// <summary>
+        /// Logs the user in and returns a token for it.
+        /// </summary>
+        internal static string LoginAndGetToken(IAuthenticationService service, string loginId)
+        {
+            service.Login(new LoginRequest { User = new User { LoginId = loginId } });
+            return service.GetToken(new TokenRequest { User = new User { LoginId = loginId } }).Token.Id;
         }
 
         private LoginResponse Login(string loginId)
@@ -76,8 +90,7 @@ namespace Security.Tests
         public void ATokenValidatesOnceOnly()
         {
             string loginId = NewLoginId();
-            Login(loginId);
-            string token = GetToken(loginId).Token.Id;
+            string token = LoginAndGetToken(service, loginId);
 
             TokenResponse first = ValidateToken(token);
             Assert.Null(first.Fault);
@@ -92,8 +105,7 @@ namespace Security.Tests
         public void TheListsHoldTheOnlineUsersAndTheirTokens()
         {
             string loginId = NewLoginId();
-            Login(loginId);
-            string token = GetToken(loginId).Token.Id;
+            string token = LoginAndGetToken(service, loginId);
 
             Assert.Contains(service.GetOnlineUsers(), user => user.LoginId == loginId && user.LoginTime > DateTime.UtcNow.AddMinutes(-1));
             Assert.Contains(service.GetSecurityTokenCollection(), securityToken => securityToken.Id == token && securityToken.User.LoginId == loginId);
@@ -103,8 +115,7 @@ namespace Security.Tests
         public void SingOutRemovesTheUserAndItsTokens()
         {
             string loginId = NewLoginId();
-            Login(loginId);
-            string token = GetToken(loginId).Token.Id;
+            string token = LoginAndGetToken(service, loginId);
 
             service.SingOut(loginId);
 

@@ -1,0 +1,38 @@
+namespace SingleSignOn.Administration.AuthenticationServiceClient {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseResponse", Namespace="http://schemas.datacontract.org/2004/07/SingleSignOn.Entities")]
+    [System.SerializableAttribute()]
+    public class BaseResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SingleSignOn.Administration.AuthenticationServiceClient.SingleSignOnFault FaultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SingleSignOn.Administration.AuthenticationServiceClient.SingleSignOnFault Fault {
+            get {
+                return this.FaultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FaultField, value) != true)) {
+                    this.FaultField = value;
+                    this.RaisePropertyChanged("Fault");
+                }
+            }
+        }
+        
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

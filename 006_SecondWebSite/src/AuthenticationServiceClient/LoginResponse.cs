@@ -1,0 +1,28 @@
+namespace SecondWebSite.AuthenticationServiceClient {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoginResponse", Namespace="http://schemas.datacontract.org/2004/07/SingleSignOn.Entities")]
+    [System.SerializableAttribute()]
+    public partial class LoginResponse : SecondWebSite.AuthenticationServiceClient.BaseResponse {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SecondWebSite.AuthenticationServiceClient.User UserField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SecondWebSite.AuthenticationServiceClient.User User {
+            get {
+                return this.UserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserField, value) != true)) {
+                    this.UserField = value;
+                    this.RaisePropertyChanged("User");
+                }
+            }
+        }
+    }
+}
