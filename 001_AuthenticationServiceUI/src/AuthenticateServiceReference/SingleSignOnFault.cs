@@ -1,0 +1,9 @@
+namespace AuthenticationServiceUI.AuthenticateServiceReference {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SingleSignOnFault", Namespace="http://schemas.datacontract.org/2004/07/SingleSignOn.Entities")]
+    public partial class SingleSignOnFault : object {
+    }
+}

@@ -1,0 +1,24 @@
+namespace AuthenticationServiceUI.AuthenticateServiceReference {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TokenRequest", Namespace="http://schemas.datacontract.org/2004/07/SingleSignOn.Entities")]
+    public partial class TokenRequest : AuthenticationServiceUI.AuthenticateServiceReference.BaseRequest {
+        
+        private AuthenticationServiceUI.AuthenticateServiceReference.Token TokenField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AuthenticationServiceUI.AuthenticateServiceReference.Token Token {
+            get {
+                return this.TokenField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TokenField, value) != true)) {
+                    this.TokenField = value;
+                    this.RaisePropertyChanged("Token");
+                }
+            }
+        }
+    }
+}
