@@ -33,16 +33,16 @@ namespace Security.Tests
         /// </summary>
         internal static string LoginAndGetToken(IAuthenticationService service, string loginId)
         {
-            service.Login(new LoginRequest { User = new User { LoginId = loginId } });
-            return service.GetToken(new TokenRequest { User = new User { LoginId = loginId } }).Token.Id;
+            Login(service, loginId);
+            return GetToken(service, loginId).Token.Id;
         }
 
-        private LoginResponse Login(string loginId)
+        private static LoginResponse Login(IAuthenticationService service, string loginId)
         {
             return service.Login(new LoginRequest { User = new User { LoginId = loginId, Password = "secret" } });
         }
 
-        private TokenResponse GetToken(string loginId)
+        private static TokenResponse GetToken(IAuthenticationService service, string loginId)
         {
             return service.GetToken(new TokenRequest { User = new User { LoginId = loginId } });
         }
@@ -56,7 +56,7 @@ namespace Security.Tests
         public void LoginAcceptsAnIdThatStartsWithR()
         {
             string loginId = NewLoginId();
-            LoginResponse response = Login(loginId);
+            LoginResponse response = Login(service, loginId);
             Assert.Null(response.Fault);
             Assert.Equal(loginId, response.User.LoginId);
         }
@@ -66,7 +66,7 @@ namespace Security.Tests
         [InlineData("bob")]
         public void LoginRefusesOtherIds(string loginId)
         {
-            LoginResponse response = Login(loginId);
+            LoginResponse response = Login(service, loginId);
             Assert.NotNull(response.Fault);
             Assert.Null(response.User);
             Assert.DoesNotContain(service.GetOnlineUsers(), user => user.LoginId == loginId);
@@ -76,12 +76,12 @@ namespace Security.Tests
         public void GetTokenGivesATokenOnlyToAnOnlineUser()
         {
             string loginId = NewLoginId();
-            TokenResponse offline = GetToken(loginId);
+            TokenResponse offline = GetToken(service, loginId);
             Assert.NotNull(offline.Fault);
             Assert.Null(offline.Token);
 
-            Login(loginId);
-            TokenResponse online = GetToken(loginId);
+            Login(service, loginId);
+            TokenResponse online = GetToken(service, loginId);
             Assert.Null(online.Fault);
             Assert.False(string.IsNullOrEmpty(online.Token.Id));
         }
