@@ -70,6 +70,8 @@ namespace Security.Tests
         public void TheGatewayHandsTheUserOnWithAToken(string site, string defaultPage, string gateway)
         {
             WebSession browser = LogIn(site, AuthenticationServiceTests.NewLoginId());
+            Assert.Null(browser.Get(site + gateway + "?url=http://example.com/").Location);
+
             browser.Get(site + gateway + "?url=" + site + defaultPage);
             Assert.StartsWith(site + defaultPage + "?token=", browser.Location);
 

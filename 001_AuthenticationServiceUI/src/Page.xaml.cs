@@ -34,6 +34,11 @@ namespace AuthenticationServiceUI
 
         private void client_GetOnlineUsersCompleted(object sender, GetOnlineUsersCompletedEventArgs e)
         {
+            // A failed call has no result: the list stays as it was until the next refresh.
+            if (e.Error != null)
+            {
+                return;
+            }
             onlineUsersGrid.ItemsSource = e.Result;
             // A null result shows a count of 0 instead of throwing in Count().
             OnlineUsersCount.Text = e.Result != null ? e.Result.Count().ToString() : "0";
@@ -42,6 +47,10 @@ namespace AuthenticationServiceUI
 
         private void client_GetSecurityTokenCollectionCompleted(object sender, GetSecurityTokenCollectionCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
             securityTokensGrid.ItemsSource = e.Result;
             SecurityTokensCount.Text = e.Result != null ? e.Result.Count().ToString() : "0";
             this.LastUpdatedSecurityTokenValueLabel.Text = DateTime.Now.ToLocalTime().ToLongTimeString();
@@ -89,9 +98,9 @@ namespace AuthenticationServiceUI
 
         private void client_GetTokenCompleted(object sender, GetTokenCompletedEventArgs e)
         {
-            // The token id is shown only when the response carries no fault. Otherwise the box
-            // keeps whatever it showed before.
-            if (e.Result.Fault == null)
+            // The token id is shown only when the call succeeds and the response carries a token and
+            // no fault. Otherwise the box keeps whatever it showed before.
+            if (e.Error == null && e.Result.Fault == null && e.Result.Token != null)
             {
                 GetTokenTextBox.Text = e.Result.Token.Id;
             }

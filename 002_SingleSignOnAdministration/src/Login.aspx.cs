@@ -31,6 +31,7 @@ namespace SingleSignOn.Administration
 
 
             LoginResponse response = client.Login(request);
+            client.Close();
             if (response.Fault == null && response.User != null)
             {
                 Session["User"] = response.User;

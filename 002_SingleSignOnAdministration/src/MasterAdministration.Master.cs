@@ -40,6 +40,7 @@ namespace SingleSignOn.Administration
             TokenRequest tokenRequest = new TokenRequest();
             tokenRequest.Token = new Token() { Id = token };
             TokenResponse response = client.ValidateToken(tokenRequest);
+            client.Close();
             if (response.Fault == null && response.User != null)
             {
                 Session["User"] = response.User;

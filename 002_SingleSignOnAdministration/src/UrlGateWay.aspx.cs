@@ -22,6 +22,9 @@ namespace SingleSignOn.Administration
         protected void Page_Load(object sender, System.EventArgs e)
         {
             string url = Request.QueryString["url"];
+            // Only a path on this host is followed, so that no token is handed to another site.
+            if (url != null && (!url.StartsWith("/") || url.StartsWith("//") || url.StartsWith("/\\")))
+                url = null;
             User user = Session["User"] as User;
             if (user == null)
             {
@@ -34,10 +37,11 @@ namespace SingleSignOn.Administration
                     TokenRequest tokenRequest = new TokenRequest();
                     tokenRequest.User = user;
                     TokenResponse response = client.GetToken(tokenRequest);
+                    client.Close();
 
                     if (!(response.Token == null || string.IsNullOrEmpty(response.Token.Id)))
                     {
-                        url += "?token=" + response.Token.Id;
+                        url += (url.Contains("?") ? "&" : "?") + "token=" + response.Token.Id;
 
                         Session.Remove("User");
                     }

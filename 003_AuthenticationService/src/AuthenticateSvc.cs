@@ -216,12 +216,28 @@ namespace AuthenticationService
 
         public OnlineUserCollection GetOnlineUsers()
         {
-            return _onlineUserCollection;
+            OnlineUserCollection users = new OnlineUserCollection();
+            lock (_synchronizeObjectCall)
+            {
+                foreach (OnlineUser user in _onlineUserCollection)
+                {
+                    users.Add(user);
+                }
+            }
+            return users;
         }
 
         public SecurityTokenCollection GetSecurityTokenCollection()
         {
-            return _securityTokenCollection;
+            SecurityTokenCollection tokens = new SecurityTokenCollection();
+            lock (_synchronizeObjectCall)
+            {
+                foreach (SecurityToken token in _securityTokenCollection)
+                {
+                    tokens.Add(token);
+                }
+            }
+            return tokens;
         }
 
         private void _serviceTimer_Elapsed(object sender, ElapsedEventArgs e)

@@ -25,6 +25,7 @@ namespace FirstWebSite
             req.User.Password = PasswordTextBox.Text;
 
             LoginResponse resp = client.Login(req);
+            client.Close();
 
             if (resp.Fault == null && null != resp.User)
             {

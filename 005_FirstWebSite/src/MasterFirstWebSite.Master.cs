@@ -41,6 +41,7 @@ namespace FirstWebSite
             };
 
             TokenResponse resp = client.ValidateToken(req);
+            client.Close();
 
             if (resp.Fault == null && null != resp.User)
             {

@@ -23,6 +23,9 @@ namespace FirstWebSite
         protected void Page_Load(object sender, EventArgs e)
         {
             string refUrl = Request.QueryString["url"];
+            //follow only a path on this host, so that no token is handed to another site
+            if (refUrl != null && (!refUrl.StartsWith("/") || refUrl.StartsWith("//") || refUrl.StartsWith("/\\")))
+                refUrl = null;
 
             //check the session contains the user object or not
             User user = Session["User"] as User;
@@ -44,12 +47,13 @@ namespace FirstWebSite
 
                     //request for Token
                     TokenResponse res = client.GetToken(req);
+                    client.Close();
 
                     //check token populated or not in response
                     if (res.Token != null && !string.IsNullOrEmpty(res.Token.Id))
                     {
                         //add token to the refUrl
-                        refUrl = refUrl + "?token=" + res.Token.Id;
+                        refUrl = refUrl + (refUrl.Contains("?") ? "&" : "?") + "token=" + res.Token.Id;
 
                         //remove the session variable
                         Session.Remove("User");

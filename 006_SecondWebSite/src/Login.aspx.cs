@@ -23,6 +23,7 @@ namespace SecondWebSite
             loginRequest.User.LoginId = UserNameTextBox.Text;
             loginRequest.User.Password = PasswordTextBox.Text;
             SecondWebSite.AuthenticationServiceClient.LoginResponse loginResponse = client.Login(loginRequest);
+            client.Close();
             if (loginResponse.Fault == null && null != loginResponse.User)
             {
                 Session["User"] = loginResponse.User;

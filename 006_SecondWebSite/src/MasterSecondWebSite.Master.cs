@@ -35,6 +35,7 @@ namespace SecondWebSite
             SecondWebSite.AuthenticationServiceClient.TokenRequest tokenRequest = new SecondWebSite.AuthenticationServiceClient.TokenRequest()
             { Token = new SecondWebSite.AuthenticationServiceClient.Token() { Id = token } };
             SecondWebSite.AuthenticationServiceClient.TokenResponse tokenResponse = client.ValidateToken(tokenRequest);
+            client.Close();
             if (tokenResponse.Fault == null && null != tokenResponse.User)
             {
                 Session["User"] = tokenResponse.User;

@@ -19,6 +19,9 @@ namespace SecondWebSite
         protected void Page_Load(object sender, EventArgs e)
         {
             string url = Request.QueryString["url"];
+            // Only a path on this host is followed, so that no token is handed to another site.
+            if (url != null && (!url.StartsWith("/") || url.StartsWith("//") || url.StartsWith("/\\")))
+                url = null;
             SecondWebSite.AuthenticationServiceClient.User user = Session["User"] as SecondWebSite.AuthenticationServiceClient.User;
             if (null == user)
             {
@@ -30,9 +33,10 @@ namespace SecondWebSite
                 {
                     SecondWebSite.AuthenticationServiceClient.TokenRequest tokenRequest = new SecondWebSite.AuthenticationServiceClient.TokenRequest() { User = user };
                     SecondWebSite.AuthenticationServiceClient.TokenResponse response = client.GetToken(tokenRequest);
+                    client.Close();
                     if (null != response.Token && !string.IsNullOrEmpty(response.Token.Id))
                     {
-                        url = url + "?token=" + response.Token.Id;
+                        url = url + (url.Contains("?") ? "&" : "?") + "token=" + response.Token.Id;
                         Session.Remove("User");
                     }
                 }
