@@ -205,7 +205,7 @@ namespace AuthenticationService
                 {
                     _onlineUserCollection.Remove(_onlineUserCollection[userName]);
 
-                    secTokens = _securityTokenCollection.Where(tokens => tokens.LoginId == userName);
+                    secTokens = _securityTokenCollection.Where(token => token.LoginId == userName);
                     foreach (SecurityToken secToken in secTokens.ToList())
                     {
                         _securityTokenCollection.Remove(secToken);
@@ -242,20 +242,20 @@ namespace AuthenticationService
 
         private void _serviceTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            IEnumerable<OnlineUser> ousers;
-            IEnumerable<SecurityToken> secs;
+            IEnumerable<OnlineUser> expiredUsers;
+            IEnumerable<SecurityToken> expiredTokens;
             DateTime currentDateTime;
             currentDateTime = DateTime.Now.ToUniversalTime();
             lock (_synchronizeObjectCall)
             {
-                ousers = _onlineUserCollection.Where(users => (currentDateTime - users.LoginTime) > _loginTimeOut);
-                foreach (OnlineUser user in ousers.ToList())
+                expiredUsers = _onlineUserCollection.Where(user => (currentDateTime - user.LoginTime) > _loginTimeOut);
+                foreach (OnlineUser user in expiredUsers.ToList())
                 {
                     _onlineUserCollection.Remove(user);
                 }
 
-                secs = _securityTokenCollection.Where(tokens => (currentDateTime - tokens.CreateTime) > _tokenTimeOut);
-                foreach (SecurityToken token in secs.ToList())
+                expiredTokens = _securityTokenCollection.Where(token => (currentDateTime - token.CreateTime) > _tokenTimeOut);
+                foreach (SecurityToken token in expiredTokens.ToList())
                 {
                     _securityTokenCollection.Remove(token);
                 }

@@ -10,7 +10,7 @@ namespace SingleSignOn.Entities
 	{
 		/// <summary>
 		/// The inherited Fault serializes before these members. Within this class they are ordered
-		/// alphabetically, so Token follows User.
+		/// alphabetically, so Token comes before User.
 		/// </summary>
 		private User user;
 		private Token token;
