@@ -1,6 +1,6 @@
 # Builds, serves and tests the single sign-on system; see README.md.
 RUN := hosting/run
-APPS := /AuthenticationService:$(CURDIR)/003_AuthenticationService/src,/Administration:$(CURDIR)/002_SingleSignOnAdministration/src,/FirstWebSite:$(CURDIR)/005_FirstWebSite/src,/SecondWebSite:$(CURDIR)/006_SecondWebSite/src
+APPS := /AuthenticationService:$(CURDIR)/AuthenticationService,/Administration:$(CURDIR)/SingleSignOn.Administration,/FirstWebSite:$(CURDIR)/FirstWebSite,/SecondWebSite:$(CURDIR)/SecondWebSite
 XUNIT := $(HOME)/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 
 .PHONY: build start stop test
